@@ -46,10 +46,7 @@ namespace DummyApp
         {
             Properties.Settings.Default.Reload();
 
-            if (Properties
-                .Settings
-                .Default
-                .IsFirstTime)
+            if (Properties.Settings.Default.IsFirstTime)
             {
                 Properties.Settings.Default["IsFirstTime"] = false;
                 Properties.Settings.Default.Save();
